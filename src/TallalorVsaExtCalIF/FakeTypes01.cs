@@ -1,0 +1,3 @@
+namespace TallalorVsaExtCalIF {}
+namespace VBA {}
+namespace stdole {}
