@@ -188,5 +188,9 @@ namespace TalreZa
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(1745027101)]
 		public virtual extern bool get_EqualizeRegValid([System.Runtime.InteropServices.In()] short iReg);
+
+		[System.Runtime.InteropServices.DispIdAttribute(1610809422)]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void QuickCalibrate();
 	}
 }

@@ -12,7 +12,6 @@ namespace TalreZa
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Windows.Forms;
     using TalreZa;
 
     /// <summary>

@@ -3,6 +3,8 @@
 namespace TalreZa
 {
 	using System = global::System;
+	using global::System.Runtime.CompilerServices;
+	using global::System.Runtime.InteropServices;
 
 	/// <summary>
 	/// Member order matters. With no InterfaceType attribute this COM interface is treated as dual,
@@ -384,6 +386,281 @@ namespace TalreZa
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall )]
 			get ;
 		}
+    
+    /// <summary>
+    /// Read-only, in contrast with ObwPower and ObwVisible below, which accept new values.
+    /// </summary>
+    [DispId(unchecked(1745027214))]
+    double ObwCentroid
+    {
+      [DispId(unchecked(1745027214))]
+
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    [DispId(unchecked(1745027213))]
+    double ObwPower
+    {
+      [DispId(unchecked(1745027213))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027213))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispId(unchecked(1745027212))]
+    bool ObwVisible
+    {
+      [DispId(unchecked(1745027212))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027212))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispId(unchecked(1745027208))]
+    bool AcpVisible
+    {
+      [DispId(unchecked(1745027208))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027208))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispId(unchecked(1745027207))]
+    double AcpReferenceBW
+    {
+      [DispId(unchecked(1745027207))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027207))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    /// <summary>
+    /// Returned as a short, matching the short channel index taken by the indexer and by the
+    /// get_/set_ method pairs that follow.
+    /// </summary>
+    [DispId(unchecked(1745027206))]
+    short AcpAdjChanCount
+    {
+      [DispId(unchecked(1745027206))]
+
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    /// <summary>
+    /// C# allows only one indexer per type, so IndexerName keeps this indexed COM property named
+    /// AcpAdjChanBW in metadata. C# callers reach it with marker[iChan]; late-bound callers use its
+    /// DispId.
+    /// </summary>
+    [IndexerName("AcpAdjChanBW")]
+    [DispId(unchecked(1745027205))]
+    double this[[In()] short iChan]
+    {
+      [DispId(unchecked(1745027205))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027205))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    /// <summary>
+    /// Indexed COM properties beyond the single indexer are declared as explicit get_/set_ methods.
+    /// SpecialName and a shared DispId let the pair act as one property to COM.
+    /// </summary>
+    [DispId(unchecked(1745027204))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName()]
+    bool get_AcpAdjChanEnable([In()] short iChan);
+
+    /// <summary>
+    /// Shares its DispId with get_AcpAdjChanEnable above. The channel index comes first and the new
+    /// value second, the argument order a property put uses.
+    /// </summary>
+    [DispId(unchecked(1745027204))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName()]
+    void set_AcpAdjChanEnable([In()] short iChan, [In()] bool p1);
+
+    /// <summary>
+    /// Same pattern as get_AcpAdjChanEnable: channel index in, double out.
+    /// </summary>
+    [DispId(unchecked(1745027203))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName()]
+    double get_AcpAdjChanOffset([In()] short iChan);
+
+    /// <summary>
+    /// Takes the same channel index as the getter. Both methods must keep this position, because
+    /// the vtable slot is fixed by declaration order.
+    /// </summary>
+    [DispId(unchecked(1745027203))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName()]
+    void set_AcpAdjChanOffset([In()] short iChan, [In()] double p1);
+    
+    [DispId(unchecked(1745027233))]
+    bool LimitVisible
+    {
+      [DispId(unchecked(1745027233))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027233))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispId(unchecked(1745027231))]
+    string LimitName
+    {
+      [DispId(unchecked(1745027231))]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027231))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      [param: MarshalAs(UnmanagedType.BStr)]
+      set;
+    }
+    
+    [DispId(unchecked(1745027230))]
+    short LimitResultCount
+    {
+      [DispId(unchecked(1745027230))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+    }
+    
+    /// <summary>
+    /// LimitResultName, LimitResultDisplay, LimitResult, LimitResultX and LimitResultY each take
+    /// the same short index. These are ordinary methods with their own DispIds, not property
+    /// accessors.
+    /// </summary>
+    [DispId(unchecked(1610809561))]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string LimitResultName([In()] short inx);
+    
+    /// <summary>
+    /// Returns an enum value, converted from the integer the COM object gives back.
+    /// </summary>
+    [DispId(unchecked(1610809562))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    VsaLimLineDisplay LimitResultDisplay([In()] short inx);
+    
+    [DispId(unchecked(1610809563))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    VsaMkrLimResult LimitResult([In()] short inx);
+    
+    /// <summary>
+    /// LimitResultX and LimitResultY return doubles for the same index used by the other
+    /// LimitResult methods.
+    /// </summary>
+    [DispId(unchecked(1610809564))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double LimitResultX([In()] short inx);
+    
+    [DispId(unchecked(1610809565))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double LimitResultY([In()] short inx);
+    
+    [DispId(unchecked(1745027335))]
+    bool OffsetDeltaVisible
+    {
+      [DispId(unchecked(1745027335))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027335))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispId(unchecked(1745027322))]
+    bool AcpRrcShape
+    {
+      [DispId(unchecked(1745027322))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027322))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    [DispId(unchecked(1745027321))]
+    bool AcpAdjChanRrcShape
+    {
+      [DispId(unchecked(1745027321))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027321))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    /// <summary>
+    /// AcpReferenceAlpha is a read-write double applying to the reference channel. Per-channel
+    /// values go through get_AcpAdjChanAlpha and set_AcpAdjChanAlpha.
+    /// </summary>
+    [DispId(unchecked(1745027320))]
+    double AcpReferenceAlpha
+    {
+      [DispId(unchecked(1745027320))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027320))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
+    
+    /// <summary>
+    /// Follows the same get_/set_ pattern as AcpAdjChanEnable and AcpAdjChanOffset, with one shared
+    /// DispId for both methods.
+    /// </summary>
+    [DispId(unchecked(1745027319))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName()]
+    double get_AcpAdjChanAlpha([In()] short iChan);
+
+    [DispId(unchecked(1745027319))]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName()]
+    void set_AcpAdjChanAlpha([In()] short iChan, [In()] double p1);
+    
+    /// <summary>
+    /// Appended after the adjacent-channel alpha accessors, so its vtable slot follows theirs. New
+    /// members belong after this one to keep earlier slots in place.
+    /// </summary>
+    [DispId(unchecked(1745027361))]
+    double AcpReferenceOffsetFreq
+    {
+      [DispId(unchecked(1745027361))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      get;
+      [DispId(unchecked(1745027361))]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [param: In()]
+      set;
+    }
 	}
 }
 
@@ -592,6 +869,10 @@ namespace TalreZa
 		[global::System.Runtime.InteropServices.DispIdAttribute( 1610809386)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall )]
 		public virtual extern void RecallFile([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string sFileName);
+
+		[global::System.Runtime.InteropServices.DispIdAttribute( 1610809484)]
+		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall )]
+		public virtual extern void RecallSignalStudioFile([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string sFileName, [global::System.Runtime.InteropServices.In()] bool frameDefOnly = false);
 
 		[global::System.Runtime.InteropServices.DispIdAttribute( 1610809387)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall )]

@@ -9,7 +9,6 @@ namespace TalreZa
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     [ComImport, Guid("A6715D44-6FE4-41B5-BC39-3A9190E0BE44"), ClassInterface(ClassInterfaceType.None)]
     public class OfdmaDownlinkZonesClass : _OfdmaDownlinkZones, OfdmaDownlinkZones, IEnumerable
     {

@@ -9,7 +9,6 @@ namespace TalreZa
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     /// <summary>
     /// Because of ComImport, constructing this class creates the registered COM object, and
     /// ClassInterfaceType.None adds no generated class interface.

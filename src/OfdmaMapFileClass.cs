@@ -8,7 +8,6 @@ namespace TalreZa
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     [ComImport, Guid("3CF4D762-E713-4F1E-A1D3-602D5D35ED31"), ClassInterface(ClassInterfaceType.None)]
     public class OfdmaMapFileClass : _OfdmaMapFile, OfdmaMapFile
     {

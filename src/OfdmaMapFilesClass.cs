@@ -10,7 +10,6 @@ namespace TalreZa
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     [ComImport, Guid("D4CEB106-881E-42B1-84D3-96F993309C08"), ClassInterface(ClassInterfaceType.None)]
     public class OfdmaMapFilesClass : _OfdmaMapFiles, OfdmaMapFiles, IEnumerable
     {

@@ -8,7 +8,6 @@ namespace TalreZa
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     [ComImport, Guid("C9565C90-8288-49BB-860E-8C74748437F3"), ClassInterface(ClassInterfaceType.None)]
     public class OfdmaUplinkBurstClass : _OfdmaUplinkBurst, OfdmaUplinkBurst

@@ -40,6 +40,26 @@ namespace TalreZa {
         [DispIdAttribute(1745027076)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_MapColorData([In()] short vType);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        [DispIdAttribute(1745027124)]
+        public virtual extern int get_ScanAtTimeAfterScan([In()] double dSec, [In()] int iFirstScan);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        [DispIdAttribute(1745027123)]
+        public virtual extern int get_ScanAtTimeTrace([In()] double dSec);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        [DispIdAttribute(1745027122)]
+        public virtual extern double get_DurationScans([In()] int iFirstScan, [In()] int nScans);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        [DispIdAttribute(1745027121)]
+        public virtual extern int get_ScansDuration([In()] int iFirstScan, [In()] double dDuration);
     }
     
     /// <summary>
@@ -275,5 +295,9 @@ namespace TalreZa {
         [DispIdAttribute(1610809425)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void SaveFileEx([In()] [MarshalAs(UnmanagedType.BStr)] string sName, [In()] [MarshalAs(UnmanagedType.BStr)] string sFmt, [In()] bool bHdr, [In()] bool bMeasFreq, [In()] bool bPlayTime);
+
+
+        [DispId(1745027169)]
+        string SavedFile { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027169)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

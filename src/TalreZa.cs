@@ -79,6 +79,9 @@ namespace TalreZa
 	/// </summary>
 	internal sealed class __Status_EventProvider : TalreZa.__Status_Event, System.IDisposable
 	{
+		event __Status_PositiveEventEventHandler TalreZa.__Status_Event.PositiveEvent { add { add_PositiveEvent(value); } remove { remove_PositiveEvent(value); } }
+		event __Status_NegativeEventEventHandler TalreZa.__Status_Event.NegativeEvent { add { add_NegativeEvent(value); } remove { remove_NegativeEvent(value); } }
+		event __Status_MeasErrorEventEventHandler TalreZa.__Status_Event.MeasErrorEvent { add { add_MeasErrorEvent(value); } remove { remove_MeasErrorEvent(value); } }
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		/// <summary>
 		/// Holds the live sinks of all three events together, one per added handler; it is null
@@ -304,6 +307,7 @@ namespace TalreZa
 	/// </summary>
 	internal sealed class __UserChange_EventProvider : TalreZa.__UserChange_Event, System.IDisposable
 	{
+		event __UserChange_ChangeEventEventHandler TalreZa.__UserChange_Event.ChangeEvent { add { add_ChangeEvent(value); } remove { remove_ChangeEvent(value); } }
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		/// <summary>
 		/// Holds only setup-change sinks, so removing the last change handler releases the

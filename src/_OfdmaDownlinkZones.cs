@@ -9,7 +9,6 @@ namespace TalreZa
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     [ComImport, Guid("DDB713B5-B6DD-42AF-9DCC-99DC5A33C080"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _OfdmaDownlinkZones : IEnumerable
@@ -18,7 +17,7 @@ namespace TalreZa
         /// DispId -4 is the COM new-enum member. The marshaler turns its IEnumVARIANT into an
         /// IEnumerator, and new hides IEnumerable's method so that foreach calls this one.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,6 @@ namespace TalreZa
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     [ComImport, Guid("EE16B6C3-64CA-4077-9FF1-82ACED022FCB"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _OfdmaFrames : IEnumerable
@@ -17,7 +16,7 @@ namespace TalreZa
         /// This is the hidden enumerator under DispId -4. The custom marshaler adapts the COM
         /// enumerator to IEnumerator so that the collection works with foreach.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
