@@ -265,10 +265,25 @@ namespace TalreZa
 				(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)TypedObjectToWrap;
 		}
 		/// <summary>
-		/// Only suppresses finalization; sinks are detached solely through the remove methods.
+		/// Detaches any remaining sinks, releases the connection point and suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						TalreZa.__Status_SinkHelper sinkHelper = (TalreZa.__Status_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -386,6 +401,21 @@ namespace TalreZa
 		}
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						TalreZa.__UserChange_SinkHelper sinkHelper = (TalreZa.__UserChange_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
