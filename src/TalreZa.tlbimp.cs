@@ -17,6 +17,7 @@ namespace TalreZa
 	///    Dispatch interface DigDemod___v2 
 	/// </summary>
 	[ComImport]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeLibType(((System.Int16)(16)))]
 	[Guid("65A9C6B8-D0A0-48F2-82C6-5463F7DB86A8")]
 	public interface DigDemod___v2
