@@ -17,16 +17,14 @@ namespace TalreZa {
     /// </summary>
     [ComImport()]
     [Guid("971BE1CB-E0BC-4E8A-8ED2-EC5F1B6F034C")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface DigDemod802_16OFDMA___v1 {
         
         /// <summary>
-        /// The interface has no InterfaceType attribute, so the runtime treats it as dual, and
-        /// managed calls go through vtable slots in declaration order after the seven IUnknown and
-        /// IDispatch slots. Worked out: this getter is slot 7, its setter slot 8, and BW's getter
-        /// slot 9. Inserting, removing or reordering any member or accessor shifts every later slot
-        /// and sends calls to a different native function. Late-bound callers instead depend only
-        /// on the DispId values.
+        /// The interface is declared IDispatch-only, so the runtime sends every managed call
+        /// through IDispatch with the member's DispId, and declaration order does not pick the
+        /// native function. Late-bound callers likewise depend only on the DispId values.
         /// </summary>
         [DispId(1745027135)]
         bool BurstAnalysis {
@@ -46,7 +44,7 @@ namespace TalreZa {
         
         /// <summary>
         /// No unit or range is declared here. Any limit is applied by the COM object, and a failing
-        /// HRESULT from a dual-interface call without PreserveSig is thrown to the caller as an
+        /// HRESULT from a call without PreserveSig is thrown to the caller as an
         /// exception rather than returned.
         /// </summary>
         [DispId(1745027131)]
@@ -150,8 +148,7 @@ namespace TalreZa {
         }
         
         /// <summary>
-        /// A double, while FrameOffset below is an int. Callers must pass the declared type,
-        /// because the dual vtable call has no conversion step between them.
+        /// A double, while FrameOffset below is an int.
         /// </summary>
         [DispId(1745027117)]
         double FrameLen {
@@ -660,8 +657,7 @@ namespace TalreZa {
         
         /// <summary>
         /// From here the DispIds no longer descend in declaration order. That does not matter to
-        /// IDispatch, which looks ids up, but vtable slots still follow declaration order, so this
-        /// member's slots come right after UseMeasurementRegion's whatever its id.
+        /// IDispatch, which looks ids up.
         /// </summary>
         [DispId(1745027170)]
         bool ExtendFreqLockRange {
@@ -827,8 +823,7 @@ namespace TalreZa {
         /// <summary>
         /// SpecialName with a get_ prefix and a DispId shared with set_UcdBurstProfileUIUC makes
         /// this pair one indexed property for COM callers. C# sees two ordinary methods, so callers
-        /// write get_UcdBurstProfileUIUC(i) and set_UcdBurstProfileUIUC(i, value). Each method
-        /// takes one vtable slot at this position.
+        /// write get_UcdBurstProfileUIUC(i) and set_UcdBurstProfileUIUC(i, value).
         /// </summary>
         [SpecialName()]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -935,8 +930,7 @@ namespace TalreZa {
         }
         
         /// <summary>
-        /// The last member declared. Adding new members after it keeps every earlier vtable slot in
-        /// place, while inserting members anywhere above shifts the slots that follow.
+        /// The last member declared.
         /// </summary>
         [DispId(1745027237)]
         bool UseMatrixDecoder {
