@@ -73,6 +73,22 @@ public class EventProviderTests
     }
 
     [Fact]
+    public void DisposingAProvider_DetachesItsRemainingSinks()
+    {
+        var statusEvents = (__Status_Event)Activator.CreateInstance(Provider, Any, null, new object[] { status }, null);
+        statusEvents.PositiveEvent += b => got.Add("+");
+        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)statusEvents).Dispose());
+        Source.RaiseStatus(VsaStatusBits.vsaStatusBitMeasDone, true);
+        UserChange change = Source.Child<UserChange>("UserChange");
+        Type changeProvider = typeof(__UserChange_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+        var changeEvents = (__UserChange_Event)Activator.CreateInstance(changeProvider, Any, null, new object[] { change }, null);
+        changeEvents.ChangeEvent += b => got.Add("c");
+        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)changeEvents).Dispose());
+        Analyzer.Of(change).RaiseChange(VsaUserChangeBits.vsaUserChangeBitTriggered);
+        Assert.Empty(got);
+    }
+
+    [Fact]
     public void Sink_ForwardsOnlyItsOwnKindOfEvent()
     {
         status.PositiveEvent += b => got.Add("+");
